@@ -21,6 +21,7 @@ public class AdmobController : MonoBehaviour
     }
 
     public void OnClickShowAd() {
+        ShowInterstitial();
     }
 
     public void RequestInterstitial() {
