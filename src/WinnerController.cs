@@ -80,12 +80,12 @@ public class WinnerController : MonoBehaviour
             winnerText.text = "red team wins with \n" + TeamNumberController.teamScores[1].ToString() + " points!";
         }
 
-        if (TeamNumberController.teamScores[2] == winners.Max())
+        if (TeamNumberController.teamNum > 2 && TeamNumberController.teamScores[2] == winners.Max())
         {
             winnerText.text = "green team wins with \n" + TeamNumberController.teamScores[2].ToString() + " points!";
         }
 
-        if (TeamNumberController.teamScores[3] == winners.Max())
+        if (TeamNumberController.teamNum > 3 && TeamNumberController.teamScores[3] == winners.Max())
         {
             winnerText.text = "yellow team wins with \n" + TeamNumberController.teamScores[3].ToString() + " points!";
         }
