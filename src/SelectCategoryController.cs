@@ -38,8 +38,8 @@ public class SelectCategoryController : MonoBehaviour
     public static List<string> verbsCategory = new List<string>();
     public static List<string> foodCategory = new List<string>();
     /// <summary>
-    /// The combined word pool that Next fills from the picked categories. AddRange appends rather
-    /// than replaces, so this list grows with every call to Next.
+    /// The combined word pool that Next fills from the picked categories. Start empties it, so it
+    /// holds only the words of this game's picks.
     /// </summary>
     public static List<string> allCategory = new List<string>();
     //Return to game screen
@@ -209,22 +209,24 @@ public class SelectCategoryController : MonoBehaviour
     //Start is called before the first frame update
     void Start()
     {
-        // Every category starts out not picked, which matches counter 0. This reset is per screen
-        // instance; the static lists are not cleared here.
+        // Every category starts out not picked, which matches counter 0. The static selection and
+        // pool are emptied below to match.
         placesNum = 0;
         peopleNum = 0;
         natureNum = 0;
         thingsNum = 0;
         verbsNum = 0;
         foodNum = 0;
-        // These two entries are appended each time Start runs. Because selectCategory is static,
-        // they accumulate if this screen is loaded again.
+        // These two entries are added to the emptied selection each time Start runs, so they do
+        // not accumulate if this screen is loaded again.
+        selectCategory.Clear();
+        allCategory.Clear();
         selectCategory.Add("all");
         selectCategory.Add("pick");
 
         // Each assignment replaces the static list with a new instance. This discards anything a
-        // previous visit to this screen put there. It does not affect allCategory, which Next has
-        // already filled.
+        // previous visit to this screen put there. It does not affect allCategory, which Next fills
+        // from these lists.
         placesCategory = new List<string>() { "farm", "market", "church", "door", "tv", "shovel", "glasses", "glow stick", "dog", "cat", "elephant", "parrot", "anteater", "jesus", "bill gates", "elvis", "einstein", "capture", "apologize", "carry", "carve", "steak", "pizza", "curry", "bbq" };
 
         peopleCategory = new List<string>() { "add", "address", "adjust", "admire", "admit", "barack obama", "michael jordan", "amelia earhart", "steve jobs", "waffle", "cheesecake", "sandwhich", "burger", "statue of liberty", "big ben", "leaning tower of pisa", "empire state building", "knife", "book", "flower", "table", "spa", "dentist", "paris", "forest" };    

@@ -46,6 +46,15 @@ public class TeamFirstController : MonoBehaviour
 
         // The X lists are working copies that words are removed from as they are drawn. The
         // SelectCategoryController lists stay whole so the copies can be refilled later.
+        // Emptied first, so a new game holds each word and category once.
+        placesCategoryX.Clear();
+        peopleCategoryX.Clear();
+        natureCategoryX.Clear();
+        thingsCategoryX.Clear();
+        verbsCategoryX.Clear();
+        foodCategoryX.Clear();
+        allCategoryX.Clear();
+        playCategory.Clear();
         placesCategoryX.AddRange(SelectCategoryController.placesCategory);
         peopleCategoryX.AddRange(SelectCategoryController.peopleCategory);
         natureCategoryX.AddRange(SelectCategoryController.natureCategory);
