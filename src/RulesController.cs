@@ -37,6 +37,7 @@ public class RulesController : MonoBehaviour
             if (TeamFirstController.bluePlayerT == TeamPlayersController.blueTeam.Count) {
                 TeamFirstController.bluePlayerT = 0;
                 describer.text = TeamPlayersController.blueTeam[TeamFirstController.bluePlayerT] + "'s is describing";
+                TeamFirstController.bluePlayerT++;
             } else {
                 describer.text = TeamPlayersController.blueTeam[TeamFirstController.bluePlayerT] + "'s is describing";   
                 TeamFirstController.bluePlayerT++;
@@ -47,6 +48,7 @@ public class RulesController : MonoBehaviour
             if (TeamFirstController.redPlayerT == TeamPlayersController.redTeam.Count) {
                 TeamFirstController.redPlayerT = 0;
                 describer.text = TeamPlayersController.redTeam[TeamFirstController.redPlayerT] + "'s is describing";
+                TeamFirstController.redPlayerT++;
             } else {
                 describer.text = TeamPlayersController.redTeam[TeamFirstController.redPlayerT] + "'s is describing";   
                 TeamFirstController.redPlayerT++;
@@ -57,6 +59,7 @@ public class RulesController : MonoBehaviour
             if (TeamFirstController.greenPlayerT == TeamPlayersController.greenTeam.Count) {
                 TeamFirstController.greenPlayerT = 0;
                 describer.text = TeamPlayersController.greenTeam[TeamFirstController.greenPlayerT] + "'s is describing";
+                TeamFirstController.greenPlayerT++;
             } else {
                 describer.text = TeamPlayersController.greenTeam[TeamFirstController.greenPlayerT] + "'s is describing";   
                 TeamFirstController.greenPlayerT++;
@@ -67,6 +70,7 @@ public class RulesController : MonoBehaviour
             if (TeamFirstController.yellowPlayerT == TeamPlayersController.yellowTeam.Count) {
                 TeamFirstController.yellowPlayerT = 0;
                 describer.text = TeamPlayersController.yellowTeam[TeamFirstController.yellowPlayerT] + "'s is describing";
+                TeamFirstController.yellowPlayerT++;
             } else {
                 describer.text = TeamPlayersController.yellowTeam[TeamFirstController.yellowPlayerT] + "'s is describing";   
                 TeamFirstController.yellowPlayerT++;
