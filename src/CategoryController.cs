@@ -69,7 +69,7 @@ public class CategoryController : MonoBehaviour
             TeamFirstController.playCategory.AddRange(SelectCategoryController.selectCategory);
             resetCategory();
         } else {
-            matchNum = Random.Range(0,TeamFirstController.playCategory.Count-1);
+            matchNum = Random.Range(0,TeamFirstController.playCategory.Count);
             matchWord = TeamFirstController.playCategory[matchNum];
             TeamFirstController.playCategory.RemoveAt(matchNum);
         }

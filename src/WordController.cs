@@ -66,16 +66,16 @@ public class WordController : MonoBehaviour
             if (TeamFirstController.allCategoryX.Count == 0)
             {
                 TeamFirstController.allCategoryX.AddRange(SelectCategoryController.allCategory);
-                // Integer Random.Range excludes its max: with Count 5 this yields index 0 to 3,
-                // and with Count 1, Range(0, 0) returns 0.
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.allCategoryX.Count - 1);
+                // Integer Random.Range excludes its max: with Count 5 this yields index 0 to 4,
+                // and with Count 1, Range(0, 1) returns 0.
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.allCategoryX.Count);
                 matchWord = TeamFirstController.allCategoryX[matchNum];
                 TeamFirstController.allCategoryX.RemoveAt(matchNum);
             }
 
             else
             {
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.allCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.allCategoryX.Count);
                 matchWord = TeamFirstController.allCategoryX[matchNum];
                 TeamFirstController.allCategoryX.RemoveAt(matchNum);
             }
@@ -88,7 +88,7 @@ public class WordController : MonoBehaviour
             if (TeamFirstController.placesCategoryX.Count == 0)
             {
                 TeamFirstController.placesCategoryX.AddRange(SelectCategoryController.placesCategory);
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.placesCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.placesCategoryX.Count);
                 matchWord = TeamFirstController.placesCategoryX[matchNum];
                 TeamFirstController.placesCategoryX.RemoveAt(matchNum);
                 // Also removed from the "all" working list, so a word drawn here is not drawn
@@ -99,7 +99,7 @@ public class WordController : MonoBehaviour
 
             else
             {
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.placesCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.placesCategoryX.Count);
                 matchWord = TeamFirstController.placesCategoryX[matchNum];
                 TeamFirstController.placesCategoryX.RemoveAt(matchNum);
                 TeamFirstController.allCategoryX.Remove(matchWord);
@@ -111,7 +111,7 @@ public class WordController : MonoBehaviour
             if (TeamFirstController.peopleCategoryX.Count == 0)
             {
                 TeamFirstController.peopleCategoryX.AddRange(SelectCategoryController.peopleCategory);
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.peopleCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.peopleCategoryX.Count);
                 matchWord = TeamFirstController.peopleCategoryX[matchNum];
                 TeamFirstController.peopleCategoryX.RemoveAt(matchNum);
                 TeamFirstController.allCategoryX.Remove(matchWord);
@@ -119,7 +119,7 @@ public class WordController : MonoBehaviour
 
             else
             {
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.peopleCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.peopleCategoryX.Count);
                 matchWord = TeamFirstController.peopleCategoryX[matchNum];
                 TeamFirstController.peopleCategoryX.RemoveAt(matchNum);
                 TeamFirstController.allCategoryX.Remove(matchWord);
@@ -131,7 +131,7 @@ public class WordController : MonoBehaviour
             if (TeamFirstController.natureCategoryX.Count == 0)
             {
                 TeamFirstController.natureCategoryX.AddRange(SelectCategoryController.natureCategory);
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.natureCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.natureCategoryX.Count);
                 matchWord = TeamFirstController.natureCategoryX[matchNum];
                 TeamFirstController.natureCategoryX.RemoveAt(matchNum);
                 TeamFirstController.allCategoryX.Remove(matchWord);
@@ -139,7 +139,7 @@ public class WordController : MonoBehaviour
 
             else
             {
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.natureCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.natureCategoryX.Count);
                 matchWord = TeamFirstController.natureCategoryX[matchNum];
                 TeamFirstController.natureCategoryX.RemoveAt(matchNum);
                 TeamFirstController.allCategoryX.Remove(matchWord);
@@ -151,7 +151,7 @@ public class WordController : MonoBehaviour
             if (TeamFirstController.thingsCategoryX.Count == 0)
             {
                 TeamFirstController.thingsCategoryX.AddRange(SelectCategoryController.thingsCategory);
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.thingsCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.thingsCategoryX.Count);
                 matchWord = TeamFirstController.thingsCategoryX[matchNum];
                 TeamFirstController.thingsCategoryX.RemoveAt(matchNum);
                 TeamFirstController.allCategoryX.Remove(matchWord);
@@ -159,7 +159,7 @@ public class WordController : MonoBehaviour
 
             else
             {
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.thingsCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.thingsCategoryX.Count);
                 matchWord = TeamFirstController.thingsCategoryX[matchNum];
                 TeamFirstController.thingsCategoryX.RemoveAt(matchNum);
                 TeamFirstController.allCategoryX.Remove(matchWord);
@@ -172,7 +172,7 @@ public class WordController : MonoBehaviour
             {
                 TeamFirstController.verbsCategoryX.AddRange(SelectCategoryController.verbsCategory);
                 print("hello");
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.verbsCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.verbsCategoryX.Count);
                 matchWord = TeamFirstController.verbsCategoryX[matchNum];
                 TeamFirstController.verbsCategoryX.RemoveAt(matchNum);
                 TeamFirstController.allCategoryX.Remove(matchWord);
@@ -180,7 +180,7 @@ public class WordController : MonoBehaviour
 
             else
             {
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.verbsCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.verbsCategoryX.Count);
                 matchWord = TeamFirstController.verbsCategoryX[matchNum];
                 TeamFirstController.verbsCategoryX.RemoveAt(matchNum);
                 TeamFirstController.allCategoryX.Remove(matchWord);
@@ -193,7 +193,7 @@ public class WordController : MonoBehaviour
             {
                 TeamFirstController.foodCategoryX.AddRange(SelectCategoryController.foodCategory);
                 print("hello");
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.foodCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.foodCategoryX.Count);
                 matchWord = TeamFirstController.foodCategoryX[matchNum];
                 TeamFirstController.foodCategoryX.RemoveAt(matchNum);
                 TeamFirstController.allCategoryX.Remove(matchWord);
@@ -201,7 +201,7 @@ public class WordController : MonoBehaviour
 
             else
             {
-                matchNum = UnityEngine.Random.Range(0, TeamFirstController.foodCategoryX.Count - 1);
+                matchNum = UnityEngine.Random.Range(0, TeamFirstController.foodCategoryX.Count);
                 matchWord = TeamFirstController.foodCategoryX[matchNum];
                 TeamFirstController.foodCategoryX.RemoveAt(matchNum);
                 TeamFirstController.allCategoryX.Remove(matchWord);
