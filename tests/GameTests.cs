@@ -1,16 +1,24 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
+// Each test starts the player on the title screen and plays typed lines, as a player does.
 public class GameTests
 {
+    static readonly string[] Colours = { "blue", "red", "green", "yellow" };
     readonly StringWriter console = new StringWriter();
 
     public GameTests()
     {
         Console.SetOut(console);
+        // A turn that an earlier test left unfinished keeps its words here; a new run has none.
+        WordController.rightWords.Clear();
+        WordController.wrongWords.Clear();
+        WordController.skipWords.Clear();
         Player.Load(0);
     }
 
@@ -25,11 +33,432 @@ public class GameTests
         return screen;
     }
 
+    static string Shown(string screen, string field)
+    {
+        return screen.Split('\n').First(line => line.StartsWith("  " + field + ": ")).Substring(field.Length + 4);
+    }
+
+    // From the title to the category screen: two players a team named after it (blue1, blue2, ...),
+    // the given buttons on the rounds screen, and the timer and skip screens as they start.
+    void ToCategories(string teams, params string[] roundButtons)
+    {
+        Play("PressPlay", "PressStart", teams);
+        foreach (string colour in Colours.Take(TeamNumberController.teamNum))
+        {
+            Play("type inputNames " + colour + "1", "AddName", "type inputNames " + colour + "2", "AddName", "NextTeam");
+        }
+        Play(roundButtons);
+        Play("Next", "Next", "Next");
+    }
+
+    // From the turn screen through the category, the rules and the words (pressing the given
+    // buttons) to the review once time runs out. Returns the rules screen.
+    string PlayTurn(params string[] buttons)
+    {
+        string rules = Play("Next", "wait 2", "Next");
+        if (rules.StartsWith("[3Pick]"))
+        {
+            rules = Play("Next");
+        }
+        Play("Next", "wait 2");
+        Play(buttons);
+        Assert.StartsWith("[3PostGame]", Play("wait 31"));
+        return rules;
+    }
+
+    // One round, so every category draw is "pick": from the categories to the word screen with the
+    // category that Skip reaches on the pick screen after "all".
+    string ToWords(string category)
+    {
+        ToCategories("TwoTeam", "PressMinus", "PressMinus");
+        Play(category, "Next", "Next", "Next", "wait 2", "Next", "Skip", "Next", "Next");
+        return Play("wait 2");
+    }
+
     [Fact]
     public void TitlePlayGoesToTheMenuAndItsButtonsOpenPages()
     {
         Play("PressRate", "PressMore", "PressDORTEREN");
         Assert.Contains("open https://play.google.com/store/apps/details?id=com.WeltaRen.DontSayIt\nopen http://weltaren.com/\nopen http://weltaren.com/", console.ToString());
         Assert.Equal("[1Menu]\n", Play("PressPlay"));
+    }
+
+    [Fact]
+    public void MenuStartsBacksAndOpensHowToPlay()
+    {
+        Play("PressPlay", "PressHow");
+        Assert.Contains("open http://weltaren.example/dontsayit", console.ToString());
+        Assert.Equal("[0Start]\n", Play("PressBack"));
+        Assert.Equal("[2TeamNumber]\n", Play("PressPlay", "PressStart"));
+    }
+
+    [Fact]
+    public void TeamCountGivesEachTeamAZeroScoreSlot()
+    {
+        Assert.StartsWith("[2TeamPlayers]", Play("PressPlay", "PressStart", "ThreeTeam"));
+        Assert.Equal(new[] { 0, 0, 0 }, TeamNumberController.teamScores);
+        Play("PressBack", "FourTeam");
+        Assert.Equal(4, TeamNumberController.teamNum);
+        Assert.Equal(new[] { 0, 0, 0, 0 }, TeamNumberController.teamScores);
+        Assert.Equal("[1Menu]\n", Play("PressBack", "PressBack"));
+    }
+
+    [Fact]
+    public void PlayerNamesAreAddedLowercasedTeamByTeam()
+    {
+        Play("PressPlay", "PressStart", "TwoTeam", "type inputNames Ann", "AddName", "type inputNames BOB", "AddName");
+        string screen = Play("DeleteName", "type inputNames Cy", "AddName");
+        Assert.Contains("  playerNames: ann\\ncy\n", screen);
+        screen = Play("NextTeam");
+        Assert.Contains("  playerNames: \n  team: red team\n", screen);
+        Assert.StartsWith("[2Rounds]", Play("type inputNames Di", "AddName", "NextTeam"));
+        Assert.Equal(new[] { "ann", "cy" }, TeamPlayersController.blueTeam);
+        Assert.Equal(new[] { "di" }, TeamPlayersController.redTeam);
+    }
+
+    [Fact]
+    public void EmptyTeamIsRefusedWithItsMessage()
+    {
+        string screen = Play("PressPlay", "PressStart", "ThreeTeam", "NextTeam");
+        Assert.Contains("  playerNames: Enter at least 2 players for this team!\n  team: blue team\n", screen);
+        screen = Play("type inputNames Ann", "AddName", "NextTeam", "NextTeam");
+        Assert.Contains("  playerNames: Enter at least 2 players for this team\n  team: red team\n", screen);
+        screen = Play("type inputNames Bo", "AddName", "NextTeam", "NextTeam");
+        Assert.Contains("  playerNames: Enter at least 2 players for this team\n  team: green team\n", screen);
+    }
+
+    [Fact]
+    public void RoundsStartAtThreeWithPresetsAndSteps()
+    {
+        string screen = Play("PressPlay", "PressStart", "TwoTeam", "type inputNames Ann", "AddName", "NextTeam", "type inputNames Bo", "AddName", "NextTeam");
+        Assert.Contains("  roundText: 3 rounds\n", screen);
+        Assert.Contains("  roundText: 6 rounds\n", Play("PressBlue"));
+        Assert.Contains("  roundText: 20 rounds\n", Play("PressRed"));
+        Assert.Contains("  roundText: 11 rounds\n", Play("PressYellow", "PressMinus"));
+        Assert.Contains("  roundText: 12 rounds\n", Play("PressAdd"));
+        Assert.StartsWith("[2Timer]", Play("Next"));
+        Assert.Equal(12, RoundsController.roundsNum);
+    }
+
+    [Fact]
+    public void TimerStartsAtThirtyWithPresetsAndStepsOfFive()
+    {
+        ToCategories("TwoTeam");
+        string screen = Play("Back", "PressBack");
+        Assert.Contains("  timerText: 30 seconds\n", screen);
+        Assert.Contains("  timerText: 45 seconds\n", Play("PressBlue"));
+        Assert.Contains("  timerText: 90 seconds\n", Play("PressRed"));
+        Assert.Contains("  timerText: 55 seconds\n", Play("PressYellow", "PressMinus"));
+        Assert.Contains("  timerText: 60 seconds\n", Play("PressAdd"));
+        Assert.StartsWith("[2Skip]", Play("Next"));
+        Assert.Equal(60, TimerController.timerNum);
+    }
+
+    [Fact]
+    public void SkipCooldownStartsAtTwelveWithPresetsAndStepsOfFive()
+    {
+        ToCategories("TwoTeam");
+        string screen = Play("Back");
+        Assert.Contains("  timerText: 12 seconds\n", screen);
+        Assert.Contains("  timerText: 15 seconds\n", Play("PressBlue"));
+        Assert.Contains("  timerText: 40 seconds\n", Play("PressRed"));
+        Assert.Contains("  timerText: 20 seconds\n", Play("PressYellow", "PressMinus"));
+        Assert.Contains("  timerText: 25 seconds\n", Play("PressAdd"));
+        Assert.StartsWith("[2SelectCategory]", Play("Next"));
+        Assert.Equal(25, SkipController.skipNum);
+    }
+
+    [Fact]
+    public void EmptyFieldBlocksNextOnRoundsTimerAndSkip()
+    {
+        ToCategories("TwoTeam");
+        Assert.StartsWith("[2Skip]", Play("Back", "type timerText", "Next"));
+        Assert.StartsWith("[2Timer]", Play("PressBack", "type timerText", "Next"));
+        Assert.StartsWith("[2Rounds]", Play("PressBack", "type roundText", "Next"));
+        Assert.StartsWith("[2Timer]", Play("type roundText 4", "Next"));
+    }
+
+    [Fact]
+    public void CategoriesToggleTheirIconsAndNextBuildsThePoolFromThePicked()
+    {
+        ToCategories("TwoTeam");
+        string screen = Play("Places", "Places", "People", "Food");
+        Assert.Contains("  places: spriteList[1]\n  people: spriteList[0]\n  nature: none\n  things: none\n  verbs: none\n  food: spriteList[0]\n", screen);
+        Assert.StartsWith("[3TeamFirst]", Play("Next"));
+        Assert.Equal(new[] { "all", "pick", "people", "food" }, SelectCategoryController.selectCategory);
+        Assert.Equal(SelectCategoryController.peopleCategory.Concat(SelectCategoryController.foodCategory), SelectCategoryController.allCategory);
+        Assert.Contains("add\nlemon lime and bitters\n", console.ToString());
+    }
+
+    [Fact]
+    public void NoCategoryPickedStaysOnTheScreen()
+    {
+        ToCategories("TwoTeam");
+        Assert.StartsWith("[2SelectCategory]", Play("Verbs", "Verbs", "Next"));
+        Assert.Contains("ArgumentOutOfRangeException", console.ToString());
+    }
+
+    [Fact]
+    public void FirstTeamIsRandomAndTheGameStartsAfresh()
+    {
+        ToCategories("ThreeTeam");
+        string screen = Play("Places", "Next", "PressBack", "Places", "Next");
+        Assert.InRange(TeamFirstController.teamFirst, 1, 3);
+        Assert.Equal(TeamFirstController.teamFirst, TeamFirstController.teamTurn);
+        Assert.Contains("  teamText: " + Colours[TeamFirstController.teamFirst - 1] + " team \\nis going first!\n", screen);
+        Assert.Equal((1, 1, 0), (TeamFirstController.roundNum, TeamFirstController.turnTrack, TeamFirstController.endGame));
+        Assert.Equal(SelectCategoryController.placesCategory, TeamFirstController.placesCategoryX);
+        Assert.Equal(SelectCategoryController.foodCategory, TeamFirstController.foodCategoryX);
+        Assert.Equal(SelectCategoryController.placesCategory, TeamFirstController.allCategoryX);
+        Assert.Equal(new[] { "all", "pick", "places" }, TeamFirstController.playCategory);
+    }
+
+    [Fact]
+    public void TurnScreenShowsScoresTurnAndRoundAndEndAsksFirst()
+    {
+        ToCategories("TwoTeam");
+        string screen = Play("Food", "Next", "Next");
+        string team = Colours[TeamFirstController.teamFirst - 1];
+        Assert.Contains("  teamText: " + team + " team's turn\\n\\n\n  roundText: Round 1/3\n  scoresText: blue team: 0\\nred team: 0\n  endText: \n", screen);
+        Assert.Contains("  endText: sure?\n", Play("PressEnd"));
+        Assert.StartsWith("[3Winner]", Play("PressEnd"));
+    }
+
+    [Fact]
+    public void CategoryIsDrawnFromThePickedOnes()
+    {
+        ToCategories("TwoTeam");
+        string screen = Play("Food", "Next", "Next", "Next", "wait 2");
+        string category = Shown(screen, "categoryText");
+        Assert.Contains(category, new[] { "all", "food", "pick a category!" });
+        Assert.Equal(category == "pick a category!" ? "pick" : category, CategoryController.mainCategory);
+        Assert.StartsWith(category == "pick a category!" ? "[3Pick]" : "[3Rules]", Play("Next"));
+    }
+
+    [Fact]
+    public void CategoryDrawsCoverThePoolInAnyOrderWithPackLabels()
+    {
+        ToCategories("TwoTeam");
+        Play("Places", "People", "Next", "Next");
+        var fourthDraws = new HashSet<string>();
+        for (int cycle = 0; cycle < 10; cycle++)
+        {
+            var shown = new List<string>();
+            for (int draw = 0; draw < 4; draw++)
+            {
+                string screen = Play("CallNextScene 3Category");
+                shown.Add(Shown(screen, "categoryText"));
+                if (shown.Last() == "free pack 1")
+                {
+                    Assert.Equal("places", CategoryController.mainCategory);
+                }
+            }
+            Assert.Equal(new[] { "all", "free pack 1", "free pack 2", "pick a category!" }, shown.OrderBy(name => name));
+            fourthDraws.Add(shown.Last());
+        }
+        Assert.True(fourthDraws.Count > 1);
+    }
+
+    [Fact]
+    public void PickCyclesThroughThePickedCategoriesThenGoesToTheRules()
+    {
+        ToCategories("TwoTeam", "PressMinus", "PressMinus");
+        string screen = Play("Places", "Food", "Next", "Next", "Next", "wait 2");
+        Assert.Contains("  categoryText: pick a category!\n", screen);
+        Assert.Contains("  categoryText: all\n", Play("Next"));
+        Assert.Contains("  categoryText: free pack 1\n", Play("Skip"));
+        Assert.Equal("places", CategoryController.mainCategory);
+        Assert.Contains("  categoryText: food\n", Play("Skip"));
+        Assert.Contains("  categoryText: all\n", Play("Skip"));
+        Assert.Equal("all", CategoryController.mainCategory);
+        Assert.Contains("  describer: Pick any person to describe!\n", Play("Next"));
+    }
+
+    [Fact]
+    public void RulesNameTheDescriberAndNextOpensTheTurn()
+    {
+        ToCategories("TwoTeam");
+        string rules = Play("Food", "Next", "Next", "Next", "wait 2", "Next");
+        if (rules.StartsWith("[3Pick]"))
+        {
+            rules = Play("Next");
+        }
+        string team = Colours[TeamFirstController.teamFirst - 1];
+        Assert.Contains("  describer: " + team + "1's is describing\n  button: start!\n", rules);
+        Assert.StartsWith("[3Rules]", Play("Next"));
+        Assert.StartsWith("[3Word]", Play("wait 2"));
+    }
+
+    [Fact]
+    public void DescribersOfATwoPlayerTeamAlternate()
+    {
+        ToCategories("TwoTeam", "PressBlue");
+        Play("Food", "Next", "Next");
+        var describers = new List<string>();
+        for (int turn = 0; turn < 8; turn++)
+        {
+            describers.Add(Shown(PlayTurn(), "describer"));
+            Play("Next");
+        }
+        string first = Colours[TeamFirstController.teamFirst - 1];
+        string second = Colours[2 - TeamFirstController.teamFirst];
+        Assert.Equal(new[] { first + "1", second + "1", first + "2", second + "2", first + "1", second + "1", first + "2", second + "2" }.Select(name => name + "'s is describing"), describers);
+    }
+
+    [Fact]
+    public void TurnCountsRightWrongAndSkipAndTheTimeoutSkipsTheLastWord()
+    {
+        var words = new List<string> { Shown(ToWords("Places"), "displayWord") };
+        words.Add(Shown(Play("RightWord"), "displayWord"));
+        words.Add(Shown(Play("WrongWord"), "displayWord"));
+        string screen = Play("SkipWord");
+        words.Add(Shown(screen, "displayWord"));
+        Assert.Contains("  scoreText: 0\n", screen);
+        Assert.Equal(4, words.Distinct().Count());
+        Assert.All(words, word => Assert.Contains(word, SelectCategoryController.placesCategory));
+        screen = Play("wait 31");
+        Assert.Contains("  rightText: -Right-\\n(1)\\n" + words[0] + "\n  wrongText: -Wrong-\\n(1)\\n" + words[1] + "\n  skipText: -Skipped-\\n(2)\\n" + words[2] + "\\n" + words[3] + "\n", screen);
+    }
+
+    [Fact]
+    public void WordsAreDrawnWithoutRepeatsInAnyOrder()
+    {
+        string word = Shown(ToWords("Places"), "displayWord");
+        var lastWords = new HashSet<string>();
+        for (int cycle = 0; cycle < 3; cycle++)
+        {
+            var drawn = new List<string>();
+            for (int draw = 0; draw < 25; draw++)
+            {
+                drawn.Add(word);
+                word = Shown(Play("RightWord"), "displayWord");
+            }
+            Assert.Equal(SelectCategoryController.placesCategory.OrderBy(w => w), drawn.OrderBy(w => w));
+            lastWords.Add(drawn.Last());
+        }
+        Assert.True(lastWords.Count > 1);
+    }
+
+    [Fact]
+    public void SkipIsRefusedUntilTheCooldownRunsOut()
+    {
+        ToWords("Places");
+        string skipped = Shown(Play("SkipWord"), "displayWord");
+        string screen = Play("SkipWord");
+        Assert.Equal(skipped, Shown(screen, "displayWord"));
+        Assert.Single(WordController.skipWords);
+        screen = Play("wait 12");
+        Assert.Contains("  skipText: 12\n", screen);
+        Assert.NotEqual(skipped, Shown(Play("SkipWord"), "displayWord"));
+        Assert.Equal(2, WordController.skipWords.Count);
+    }
+
+    [Fact]
+    public void ReviewAdjustsTheFinalScoreAndAddsItToTheTeam()
+    {
+        ToCategories("TwoTeam");
+        Play("Food", "Next", "Next");
+        PlayTurn("RightWord", "RightWord", "WrongWord");
+        Assert.Contains("  scoreText: Game Score: 1\\nFinal Score: 1\n", Play("MinusScore", "AddScore", "AddScore", "MinusScore"));
+        Assert.Contains("  scoreText: Game Score: 1\\nFinal Score: 2\n", Play("AddScore"));
+        int team = TeamFirstController.teamFirst;
+        string screen = Play("Next");
+        Assert.Equal(2, TeamNumberController.teamScores[team - 1]);
+        Assert.Contains("  teamText: " + Colours[2 - team] + " team's turn", screen);
+    }
+
+    [Fact]
+    public void FinalScoreNeverGoesBelowZero()
+    {
+        ToWords("Places");
+        string screen = Play("WrongWord", "WrongWord", "wait 31");
+        Assert.Contains("  scoreText: Game Score: -2\\nFinal Score: 0\n", screen);
+        Assert.Contains("  scoreText: Game Score: -2\\nFinal Score: 0\n", Play("MinusScore"));
+    }
+
+    [Fact]
+    public void TurnOrderWrapsAndTheRoundRisesAfterEveryTeam()
+    {
+        ToCategories("ThreeTeam");
+        Play("Food", "Next", "Next");
+        int team = TeamFirstController.teamFirst;
+        for (int turn = 1; turn <= 4; turn++)
+        {
+            PlayTurn();
+            string screen = Play("Next");
+            Assert.Contains("  teamText: " + Colours[(team - 1 + turn) % 3] + " team's turn", screen);
+            Assert.Contains("  roundText: Round " + (turn < 3 ? 1 : 2) + "/3\n", screen);
+        }
+    }
+
+    [Fact]
+    public void WinnerIsNamedAndTheWinObjectShowsAfterFiveSeconds()
+    {
+        ToCategories("TwoTeam", "PressMinus", "PressMinus");
+        Play("Food", "Next", "Next");
+        PlayTurn("RightWord");
+        Play("Next");
+        PlayTurn();
+        string screen = Play("Next", "wait 2");
+        Assert.Contains("  teamscoreText: blue team: " + TeamNumberController.teamScores[0] + "\\nred team: " + TeamNumberController.teamScores[1] + "\n", screen);
+        Assert.Contains("  winnerText: " + Colours[TeamFirstController.teamFirst - 1] + " team wins with \\n1 points!\n  win: hidden\n", screen);
+        Assert.DoesNotContain("Exception", console.ToString());
+        Assert.Contains("  win: shown\n", Play("wait 5"));
+        Assert.Equal("[1Menu]\n", Play("Next"));
+    }
+
+    [Fact]
+    public void TopTeamsWithTheSameScoreTie()
+    {
+        ToCategories("ThreeTeam", "PressMinus", "PressMinus");
+        Play("Food", "Next", "Next");
+        PlayTurn();
+        Play("AddScore", "Next");
+        PlayTurn();
+        Play("AddScore", "Next");
+        PlayTurn();
+        Assert.Contains("  winnerText: it is a tie! close game!\n", Play("Next", "wait 2"));
+    }
+
+    [Fact]
+    public void FullVersionComesBackToTheScreenItCameFrom()
+    {
+        ToCategories("TwoTeam");
+        Assert.Equal("[FullVersion]\n", Play("FullVersion", "GetFullVersion"));
+        Assert.Contains("open https://play.google.com/store/apps/details?id=com.WeltaRen.DontSayIt", console.ToString());
+        Assert.StartsWith("[2SelectCategory]", Play("BackFullVersion"));
+    }
+
+    [Fact]
+    public void AdsAreSetUpAtStartAndAShownAdLoadsTheNext()
+    {
+        Assert.Equal("ads: initialized ADMOB_APP_ID\nads: banner ADMOB_BANNER_UNIT_ID loaded\nads: interstitial ADMOB_INTERSTITIAL_UNIT_ID loaded\n", console.ToString());
+        Play("OnClickShowAd");
+        Assert.EndsWith("ads: interstitial ADMOB_INTERSTITIAL_UNIT_ID loaded\nads: interstitial ADMOB_INTERSTITIAL_UNIT_ID shown\nads: interstitial ADMOB_INTERSTITIAL_UNIT_ID loaded\n", console.ToString());
+    }
+
+    [Fact]
+    public void SecondGameInOneRunUsesOnlyItsOwnSettings()
+    {
+        ToCategories("TwoTeam", "PressMinus", "PressMinus");
+        Play("Food", "Verbs", "Next", "Next");
+        PlayTurn("RightWord");
+        Play("Next");
+        PlayTurn("WrongWord");
+        Assert.StartsWith("[1Menu]", Play("Next", "wait 2", "Next"));
+
+        Play("PressBack");
+        ToCategories("ThreeTeam", "PressMinus", "PressMinus");
+        string screen = Play("Places", "Next", "Next", "Next", "wait 2", "Next");
+        Assert.Contains("  categoryText: all\n", screen);
+        Assert.Contains("  categoryText: free pack 1\n", Play("Skip"));
+        Assert.Contains("  categoryText: all\n", Play("Skip"));
+        Assert.Equal(new[] { 0, 0, 0 }, TeamNumberController.teamScores);
+        screen = Play("Next", "Next", "wait 2");
+        for (int draw = 0; draw < 10; draw++)
+        {
+            Assert.Contains(Shown(screen, "displayWord"), SelectCategoryController.placesCategory);
+            screen = Play("RightWord");
+        }
     }
 }
