@@ -106,14 +106,19 @@ public class GameTests
     [Fact]
     public void PlayerNamesAreAddedLowercasedTeamByTeam()
     {
-        Play("PressPlay", "PressStart", "TwoTeam", "type inputNames Ann", "AddName", "type inputNames BOB", "AddName");
-        string screen = Play("DeleteName", "type inputNames Cy", "AddName");
-        Assert.Contains("  playerNames: ann\\ncy\n", screen);
-        screen = Play("NextTeam");
-        Assert.Contains("  playerNames: \n  team: red team\n", screen);
-        Assert.StartsWith("[2Rounds]", Play("type inputNames Di", "AddName", "NextTeam"));
-        Assert.Equal(new[] { "ann", "cy" }, TeamPlayersController.blueTeam);
-        Assert.Equal(new[] { "di" }, TeamPlayersController.redTeam);
+        string screen = Play("PressPlay", "PressStart", "FourTeam");
+        foreach (string colour in Colours)
+        {
+            screen = Play("type inputNames " + colour.ToUpper(), "AddName", "type inputNames Two", "AddName");
+            Assert.Contains("  playerNames: " + colour + "\\ntwo\n  team: " + colour + " team\n", screen);
+            Assert.Contains("  playerNames: " + colour + "\n", Play("DeleteName"));
+            screen = Play("NextTeam");
+        }
+        Assert.StartsWith("[2Rounds]", screen);
+        Assert.Equal(new[] { "blue" }, TeamPlayersController.blueTeam);
+        Assert.Equal(new[] { "red" }, TeamPlayersController.redTeam);
+        Assert.Equal(new[] { "green" }, TeamPlayersController.greenTeam);
+        Assert.Equal(new[] { "yellow" }, TeamPlayersController.yellowTeam);
     }
 
     [Fact]
@@ -127,16 +132,24 @@ public class GameTests
         Assert.Contains("  playerNames: Enter at least 2 players for this team\n  team: green team\n", screen);
     }
 
+    // A settings screen: its start value, the blue, red and yellow presets, minus and plus one step
+    // from yellow, then Next to the given screen.
+    void CheckSettings(string screen, string field, int[] values, string next)
+    {
+        string unit = field == "roundText" ? " rounds" : " seconds";
+        Assert.Contains("  " + field + ": " + values[0] + unit + "\n", screen);
+        Assert.Contains("  " + field + ": " + values[1] + unit + "\n", Play("PressBlue"));
+        Assert.Contains("  " + field + ": " + values[2] + unit + "\n", Play("PressRed"));
+        Assert.Contains("  " + field + ": " + values[4] + unit + "\n", Play("PressYellow", "PressMinus"));
+        Assert.Contains("  " + field + ": " + values[3] + unit + "\n", Play("PressAdd"));
+        Assert.StartsWith(next, Play("Next"));
+    }
+
     [Fact]
     public void RoundsStartAtThreeWithPresetsAndSteps()
     {
         string screen = Play("PressPlay", "PressStart", "TwoTeam", "type inputNames Ann", "AddName", "NextTeam", "type inputNames Bo", "AddName", "NextTeam");
-        Assert.Contains("  roundText: 3 rounds\n", screen);
-        Assert.Contains("  roundText: 6 rounds\n", Play("PressBlue"));
-        Assert.Contains("  roundText: 20 rounds\n", Play("PressRed"));
-        Assert.Contains("  roundText: 11 rounds\n", Play("PressYellow", "PressMinus"));
-        Assert.Contains("  roundText: 12 rounds\n", Play("PressAdd"));
-        Assert.StartsWith("[2Timer]", Play("Next"));
+        CheckSettings(screen, "roundText", new[] { 3, 6, 20, 12, 11 }, "[2Timer]");
         Assert.Equal(12, RoundsController.roundsNum);
     }
 
@@ -144,13 +157,7 @@ public class GameTests
     public void TimerStartsAtThirtyWithPresetsAndStepsOfFive()
     {
         ToCategories("TwoTeam");
-        string screen = Play("Back", "PressBack");
-        Assert.Contains("  timerText: 30 seconds\n", screen);
-        Assert.Contains("  timerText: 45 seconds\n", Play("PressBlue"));
-        Assert.Contains("  timerText: 90 seconds\n", Play("PressRed"));
-        Assert.Contains("  timerText: 55 seconds\n", Play("PressYellow", "PressMinus"));
-        Assert.Contains("  timerText: 60 seconds\n", Play("PressAdd"));
-        Assert.StartsWith("[2Skip]", Play("Next"));
+        CheckSettings(Play("Back", "PressBack"), "timerText", new[] { 30, 45, 90, 60, 55 }, "[2Skip]");
         Assert.Equal(60, TimerController.timerNum);
     }
 
@@ -158,13 +165,7 @@ public class GameTests
     public void SkipCooldownStartsAtTwelveWithPresetsAndStepsOfFive()
     {
         ToCategories("TwoTeam");
-        string screen = Play("Back");
-        Assert.Contains("  timerText: 12 seconds\n", screen);
-        Assert.Contains("  timerText: 15 seconds\n", Play("PressBlue"));
-        Assert.Contains("  timerText: 40 seconds\n", Play("PressRed"));
-        Assert.Contains("  timerText: 20 seconds\n", Play("PressYellow", "PressMinus"));
-        Assert.Contains("  timerText: 25 seconds\n", Play("PressAdd"));
-        Assert.StartsWith("[2SelectCategory]", Play("Next"));
+        CheckSettings(Play("Back"), "timerText", new[] { 12, 15, 40, 25, 20 }, "[2SelectCategory]");
         Assert.Equal(25, SkipController.skipNum);
     }
 
@@ -182,12 +183,16 @@ public class GameTests
     public void CategoriesToggleTheirIconsAndNextBuildsThePoolFromThePicked()
     {
         ToCategories("TwoTeam");
-        string screen = Play("Places", "Places", "People", "Food");
-        Assert.Contains("  places: spriteList[1]\n  people: spriteList[0]\n  nature: none\n  things: none\n  verbs: none\n  food: spriteList[0]\n", screen);
+        string[] categories = { "Places", "People", "Nature", "Things", "Verbs", "Food" };
+        string screen = Play(categories.Concat(categories).ToArray());
+        Assert.Contains("  places: spriteList[1]\n  people: spriteList[2]\n  nature: spriteList[3]\n  things: spriteList[4]\n  verbs: spriteList[5]\n  food: spriteList[6]\n", screen);
+        screen = Play(categories.Reverse().ToArray());
+        Assert.Contains("  places: spriteList[0]\n  people: spriteList[0]\n  nature: spriteList[0]\n  things: spriteList[0]\n  verbs: spriteList[0]\n  food: spriteList[0]\n", screen);
         Assert.StartsWith("[3TeamFirst]", Play("Next"));
-        Assert.Equal(new[] { "all", "pick", "people", "food" }, SelectCategoryController.selectCategory);
-        Assert.Equal(SelectCategoryController.peopleCategory.Concat(SelectCategoryController.foodCategory), SelectCategoryController.allCategory);
-        Assert.Contains("add\nlemon lime and bitters\n", console.ToString());
+        Assert.Equal(new[] { "all", "pick", "food", "verbs", "things", "nature", "people", "places" }, SelectCategoryController.selectCategory);
+        Assert.Equal(SelectCategoryController.placesCategory.Concat(SelectCategoryController.peopleCategory).Concat(SelectCategoryController.natureCategory)
+            .Concat(SelectCategoryController.thingsCategory).Concat(SelectCategoryController.verbsCategory).Concat(SelectCategoryController.foodCategory), SelectCategoryController.allCategory);
+        Assert.Contains("farm\nlemon lime and bitters\n", console.ToString());
     }
 
     [Fact]
@@ -201,11 +206,16 @@ public class GameTests
     [Fact]
     public void FirstTeamIsRandomAndTheGameStartsAfresh()
     {
-        ToCategories("ThreeTeam");
-        string screen = Play("Places", "Next", "PressBack", "Places", "Next");
-        Assert.InRange(TeamFirstController.teamFirst, 1, 3);
-        Assert.Equal(TeamFirstController.teamFirst, TeamFirstController.teamTurn);
-        Assert.Contains("  teamText: " + Colours[TeamFirstController.teamFirst - 1] + " team \\nis going first!\n", screen);
+        ToCategories("FourTeam");
+        var firsts = new HashSet<int>();
+        for (int game = 0; game < 60; game++)
+        {
+            string screen = Play(game == 0 ? "Verbs" : "PressBack", "Places", "Next");
+            Assert.Equal(TeamFirstController.teamFirst, TeamFirstController.teamTurn);
+            Assert.Contains("  teamText: " + Colours[TeamFirstController.teamFirst - 1] + " team \\nis going first!\n", screen);
+            firsts.Add(TeamFirstController.teamFirst);
+        }
+        Assert.Equal(new[] { 1, 2, 3, 4 }, firsts.OrderBy(team => team));
         Assert.Equal((1, 1, 0), (TeamFirstController.roundNum, TeamFirstController.turnTrack, TeamFirstController.endGame));
         Assert.Equal(SelectCategoryController.placesCategory, TeamFirstController.placesCategoryX);
         Assert.Equal(SelectCategoryController.foodCategory, TeamFirstController.foodCategoryX);
@@ -216,10 +226,10 @@ public class GameTests
     [Fact]
     public void TurnScreenShowsScoresTurnAndRoundAndEndAsksFirst()
     {
-        ToCategories("TwoTeam");
+        ToCategories("ThreeTeam");
         string screen = Play("Food", "Next", "Next");
         string team = Colours[TeamFirstController.teamFirst - 1];
-        Assert.Contains("  teamText: " + team + " team's turn\\n\\n\n  roundText: Round 1/3\n  scoresText: blue team: 0\\nred team: 0\n  endText: \n", screen);
+        Assert.Contains("  teamText: " + team + " team's turn\\n\\n\n  roundText: Round 1/3\n  scoresText: blue team: 0\\nred team: 0\\ngreen team: 0\n  endText: \n", screen);
         Assert.Contains("  endText: sure?\n", Play("PressEnd"));
         Assert.StartsWith("[3Winner]", Play("PressEnd"));
     }
@@ -239,24 +249,22 @@ public class GameTests
     public void CategoryDrawsCoverThePoolInAnyOrderWithPackLabels()
     {
         ToCategories("TwoTeam");
-        Play("Places", "People", "Next", "Next");
-        var fourthDraws = new HashSet<string>();
+        Play("Places", "People", "Nature", "Things", "Verbs", "Food", "Next", "Next");
+        var labels = new Dictionary<string, string> { { "free pack 1", "places" }, { "free pack 2", "people" }, { "pick a category!", "pick" } };
+        var lastDraws = new HashSet<string>();
         for (int cycle = 0; cycle < 10; cycle++)
         {
             var shown = new List<string>();
-            for (int draw = 0; draw < 4; draw++)
+            for (int draw = 0; draw < 8; draw++)
             {
-                string screen = Play("CallNextScene 3Category");
-                shown.Add(Shown(screen, "categoryText"));
-                if (shown.Last() == "free pack 1")
-                {
-                    Assert.Equal("places", CategoryController.mainCategory);
-                }
+                string label = Shown(Play("CallNextScene 3Category"), "categoryText");
+                Assert.Equal(labels.GetValueOrDefault(label, label), CategoryController.mainCategory);
+                shown.Add(label);
             }
-            Assert.Equal(new[] { "all", "free pack 1", "free pack 2", "pick a category!" }, shown.OrderBy(name => name));
-            fourthDraws.Add(shown.Last());
+            Assert.Equal(new[] { "all", "food", "free pack 1", "free pack 2", "nature", "pick a category!", "things", "verbs" }, shown.OrderBy(label => label));
+            lastDraws.Add(shown.Last());
         }
-        Assert.True(fourthDraws.Count > 1);
+        Assert.True(lastDraws.Count > 1);
     }
 
     [Fact]
@@ -290,28 +298,14 @@ public class GameTests
     }
 
     [Fact]
-    public void DescribersOfATwoPlayerTeamAlternate()
-    {
-        ToCategories("TwoTeam", "PressBlue");
-        Play("Food", "Next", "Next");
-        var describers = new List<string>();
-        for (int turn = 0; turn < 8; turn++)
-        {
-            describers.Add(Shown(PlayTurn(), "describer"));
-            Play("Next");
-        }
-        string first = Colours[TeamFirstController.teamFirst - 1];
-        string second = Colours[2 - TeamFirstController.teamFirst];
-        Assert.Equal(new[] { first + "1", second + "1", first + "2", second + "2", first + "1", second + "1", first + "2", second + "2" }.Select(name => name + "'s is describing"), describers);
-    }
-
-    [Fact]
     public void TurnCountsRightWrongAndSkipAndTheTimeoutSkipsTheLastWord()
     {
-        var words = new List<string> { Shown(ToWords("Places"), "displayWord") };
+        string screen = ToWords("Places");
+        Assert.Contains("  timerText: 29 seconds\n", screen);
+        var words = new List<string> { Shown(screen, "displayWord") };
         words.Add(Shown(Play("RightWord"), "displayWord"));
         words.Add(Shown(Play("WrongWord"), "displayWord"));
-        string screen = Play("SkipWord");
+        screen = Play("SkipWord");
         words.Add(Shown(screen, "displayWord"));
         Assert.Contains("  scoreText: 0\n", screen);
         Assert.Equal(4, words.Distinct().Count());
@@ -321,22 +315,31 @@ public class GameTests
     }
 
     [Fact]
-    public void WordsAreDrawnWithoutRepeatsInAnyOrder()
+    public void WordsAreDrawnFromTheCategoryWithoutRepeatsInAnyOrder()
     {
-        string word = Shown(ToWords("Places"), "displayWord");
-        var lastWords = new HashSet<string>();
-        for (int cycle = 0; cycle < 3; cycle++)
+        ToCategories("TwoTeam", "PressMinus", "PressMinus");
+        Play("Places", "People", "Nature", "Things", "Verbs", "Food", "Next", "Next", "Next", "wait 2", "Next");
+        var lists = new[] { SelectCategoryController.allCategory, SelectCategoryController.placesCategory, SelectCategoryController.peopleCategory,
+            SelectCategoryController.natureCategory, SelectCategoryController.thingsCategory, SelectCategoryController.verbsCategory, SelectCategoryController.foodCategory };
+        var drawn = new List<string>[lists.Length];
+        for (int category = 0; category < lists.Length; category++)
         {
-            var drawn = new List<string>();
-            for (int draw = 0; draw < 25; draw++)
+            Play("CallNextScene 3Pick");
+            for (int skip = 0; skip < category; skip++)
             {
-                drawn.Add(word);
-                word = Shown(Play("RightWord"), "displayWord");
+                Play("Skip");
             }
-            Assert.Equal(SelectCategoryController.placesCategory.OrderBy(w => w), drawn.OrderBy(w => w));
-            lastWords.Add(drawn.Last());
+            drawn[category] = new List<string> { Shown(Play("Next", "Next", "wait 2"), "displayWord") };
+            // Places, with no word twice, is drawn through three times.
+            while (drawn[category].Count < (category == 1 ? 75 : 5))
+            {
+                drawn[category].Add(Shown(Play("RightWord"), "displayWord"));
+            }
+            Assert.All(drawn[category], word => Assert.Contains(word, lists[category]));
         }
-        Assert.True(lastWords.Count > 1);
+        var places = drawn[1].Chunk(25).ToList();
+        Assert.All(places, cycle => Assert.Equal(lists[1].OrderBy(word => word), cycle.OrderBy(word => word)));
+        Assert.True(places.Select(cycle => cycle.Last()).Distinct().Count() > 1);
     }
 
     [Fact]
@@ -363,8 +366,8 @@ public class GameTests
         Assert.Contains("  scoreText: Game Score: 1\\nFinal Score: 2\n", Play("AddScore"));
         int team = TeamFirstController.teamFirst;
         string screen = Play("Next");
-        Assert.Equal(2, TeamNumberController.teamScores[team - 1]);
         Assert.Contains("  teamText: " + Colours[2 - team] + " team's turn", screen);
+        Assert.Contains("  scoresText: blue team: " + (team == 1 ? 2 : 0) + "\\nred team: " + (team == 2 ? 2 : 0) + "\n", screen);
     }
 
     [Fact]
@@ -377,18 +380,24 @@ public class GameTests
     }
 
     [Fact]
-    public void TurnOrderWrapsAndTheRoundRisesAfterEveryTeam()
+    public void TurnOrderWrapsTheRoundRisesAfterEveryTeamAndDescribersAlternate()
     {
-        ToCategories("ThreeTeam");
+        ToCategories("FourTeam", "PressBlue");
         Play("Food", "Next", "Next");
-        int team = TeamFirstController.teamFirst;
-        for (int turn = 1; turn <= 4; turn++)
+        int first = TeamFirstController.teamFirst - 1;
+        for (int turn = 0; turn < 16; turn++)
         {
-            PlayTurn();
-            string screen = Play("Next");
-            Assert.Contains("  teamText: " + Colours[(team - 1 + turn) % 3] + " team's turn", screen);
-            Assert.Contains("  roundText: Round " + (turn < 3 ? 1 : 2) + "/3\n", screen);
+            string describer = Colours[(first + turn) % 4] + (turn / 4 % 2 + 1);
+            Assert.Contains("  describer: " + describer + "'s is describing\n", PlayTurn());
+            string screen = Play("AddScore", "Next");
+            Assert.Contains("  teamText: " + Colours[(first + turn + 1) % 4] + " team's turn", screen);
+            Assert.Contains("  roundText: Round " + ((turn + 1) / 4 + 1) + "/6\n", screen);
         }
+        Assert.Equal(new[] { 4, 4, 4, 4 }, TeamNumberController.teamScores);
+        PlayTurn();
+        string winner = Play("AddScore", "Next", "PressEnd", "PressEnd");
+        Assert.Contains("  teamscoreText: " + string.Join("\\n", Colours.Select((colour, team) => colour + " team: " + (team == first ? 5 : 4))) + "\n", winner);
+        Assert.Contains("  winnerText: " + Colours[first] + " team wins with \\n5 points!\n", winner);
     }
 
     [Fact]
@@ -417,7 +426,10 @@ public class GameTests
         PlayTurn();
         Play("AddScore", "Next");
         PlayTurn();
-        Assert.Contains("  winnerText: it is a tie! close game!\n", Play("Next", "wait 2"));
+        string screen = Play("Next", "wait 2");
+        Assert.Contains("  teamscoreText: blue team: " + TeamNumberController.teamScores[0] + "\\nred team: " + TeamNumberController.teamScores[1] + "\\ngreen team: " + TeamNumberController.teamScores[2] + "\n", screen);
+        Assert.Equal(new[] { 0, 1, 1 }, TeamNumberController.teamScores.OrderBy(score => score));
+        Assert.Contains("  winnerText: it is a tie! close game!\n", screen);
     }
 
     [Fact]
