@@ -140,7 +140,8 @@ public class GameTests
         Assert.Contains("  " + field + ": " + values[0] + unit + "\n", screen);
         Assert.Contains("  " + field + ": " + values[1] + unit + "\n", Play("PressBlue"));
         Assert.Contains("  " + field + ": " + values[2] + unit + "\n", Play("PressRed"));
-        Assert.Contains("  " + field + ": " + values[4] + unit + "\n", Play("PressYellow", "PressMinus"));
+        Assert.Contains("  " + field + ": " + values[3] + unit + "\n", Play("PressYellow"));
+        Assert.Contains("  " + field + ": " + values[4] + unit + "\n", Play("PressMinus"));
         Assert.Contains("  " + field + ": " + values[3] + unit + "\n", Play("PressAdd"));
         Assert.StartsWith(next, Play("Next"));
     }
@@ -151,6 +152,7 @@ public class GameTests
         string screen = Play("PressPlay", "PressStart", "TwoTeam", "type inputNames Ann", "AddName", "NextTeam", "type inputNames Bo", "AddName", "NextTeam");
         CheckSettings(screen, "roundText", new[] { 3, 6, 20, 12, 11 }, "[2Timer]");
         Assert.Equal(12, RoundsController.roundsNum);
+        Assert.StartsWith("[2TeamPlayers]", Play("PressBack", "PressBack"));
     }
 
     [Fact]
@@ -271,11 +273,13 @@ public class GameTests
     public void PickCyclesThroughThePickedCategoriesThenGoesToTheRules()
     {
         ToCategories("TwoTeam", "PressMinus", "PressMinus");
-        string screen = Play("Places", "Food", "Next", "Next", "Next", "wait 2");
+        string screen = Play("Places", "People", "Food", "Next", "Next", "Next", "wait 2");
         Assert.Contains("  categoryText: pick a category!\n", screen);
         Assert.Contains("  categoryText: all\n", Play("Next"));
         Assert.Contains("  categoryText: free pack 1\n", Play("Skip"));
         Assert.Equal("places", CategoryController.mainCategory);
+        Assert.Contains("  categoryText: free pack 2\n", Play("Skip"));
+        Assert.Equal("people", CategoryController.mainCategory);
         Assert.Contains("  categoryText: food\n", Play("Skip"));
         Assert.Contains("  categoryText: all\n", Play("Skip"));
         Assert.Equal("all", CategoryController.mainCategory);
@@ -311,7 +315,7 @@ public class GameTests
         Assert.Equal(4, words.Distinct().Count());
         Assert.All(words, word => Assert.Contains(word, SelectCategoryController.placesCategory));
         screen = Play("wait 31");
-        Assert.Contains("  rightText: -Right-\\n(1)\\n" + words[0] + "\n  wrongText: -Wrong-\\n(1)\\n" + words[1] + "\n  skipText: -Skipped-\\n(2)\\n" + words[2] + "\\n" + words[3] + "\n", screen);
+        Assert.Contains("  rightText: -Right-\\n(1)\\n" + words[0] + "\n  wrongText: -Wrong-\\n(1)\\n" + words[1] + "\n  skipText: -Skipped-\\n(2)\\n" + words[2] + "\\n" + words[3] + "\n  scoreText: Game Score: 0\\nFinal Score: 0\n", screen);
     }
 
     [Fact]
@@ -368,6 +372,8 @@ public class GameTests
         string screen = Play("Next");
         Assert.Contains("  teamText: " + Colours[2 - team] + " team's turn", screen);
         Assert.Contains("  scoresText: blue team: " + (team == 1 ? 2 : 0) + "\\nred team: " + (team == 2 ? 2 : 0) + "\n", screen);
+        PlayTurn();
+        Assert.Contains("  rightText: -Right-\\n(0)\\n\n  wrongText: -Wrong-\\n(0)\\n\n  skipText: -Skipped-\\n(1)\\n", Player.Screen());
     }
 
     [Fact]
