@@ -110,7 +110,7 @@ public class GameTests
         foreach (string colour in Colours)
         {
             screen = Play("type inputNames " + colour.ToUpper(), "AddName", "type inputNames Two", "AddName");
-            Assert.Contains("  playerNames: " + colour + "\\ntwo\n  team: " + colour + " team\n", screen);
+            Assert.Contains("  inputNames: \n  playerNames: " + colour + "\\ntwo\n  team: " + colour + " team\n", screen);
             Assert.Contains("  playerNames: " + colour + "\n", Play("DeleteName"));
             screen = Play("NextTeam");
         }
@@ -322,28 +322,35 @@ public class GameTests
     public void WordsAreDrawnFromTheCategoryWithoutRepeatsInAnyOrder()
     {
         ToCategories("TwoTeam", "PressMinus", "PressMinus");
+        Play("Back", "PressBack", "PressRed", "Next", "Next");
         Play("Places", "People", "Nature", "Things", "Verbs", "Food", "Next", "Next", "Next", "wait 2", "Next");
-        var lists = new[] { SelectCategoryController.allCategory, SelectCategoryController.placesCategory, SelectCategoryController.peopleCategory,
-            SelectCategoryController.natureCategory, SelectCategoryController.thingsCategory, SelectCategoryController.verbsCategory, SelectCategoryController.foodCategory };
-        var drawn = new List<string>[lists.Length];
+        var lists = new[] { SelectCategoryController.placesCategory, SelectCategoryController.peopleCategory, SelectCategoryController.natureCategory,
+            SelectCategoryController.thingsCategory, SelectCategoryController.verbsCategory, SelectCategoryController.foodCategory, SelectCategoryController.allCategory };
+        var endsOnLastEntry = new List<bool>();
         for (int category = 0; category < lists.Length; category++)
         {
+            // Each category's words leave the "all" pool as they are drawn, so "all" comes last and
+            // starts again from the whole pool.
+            if (category == 6)
+            {
+                Assert.Empty(TeamFirstController.allCategoryX);
+            }
             Play("CallNextScene 3Pick");
-            for (int skip = 0; skip < category; skip++)
+            for (int skip = 0; skip < (category + 1) % 7; skip++)
             {
                 Play("Skip");
             }
-            drawn[category] = new List<string> { Shown(Play("Next", "Next", "wait 2"), "displayWord") };
-            // Places, with no word twice, is drawn through three times.
-            while (drawn[category].Count < (category == 1 ? 75 : 5))
+            var drawn = new List<string> { Shown(Play("Next", "Next", "wait 2"), "displayWord") };
+            while (drawn.Count < lists[category].Count + 5)
             {
-                drawn[category].Add(Shown(Play("RightWord"), "displayWord"));
+                drawn.Add(Shown(Play("RightWord"), "displayWord"));
             }
-            Assert.All(drawn[category], word => Assert.Contains(word, lists[category]));
+            // One pass draws every entry once; then the list is drawn again.
+            Assert.Equal(lists[category].OrderBy(word => word), drawn.Take(lists[category].Count).OrderBy(word => word));
+            Assert.All(drawn, word => Assert.Contains(word, lists[category]));
+            endsOnLastEntry.Add(drawn[lists[category].Count - 1] == lists[category].Last());
         }
-        var places = drawn[1].Chunk(25).ToList();
-        Assert.All(places, cycle => Assert.Equal(lists[1].OrderBy(word => word), cycle.OrderBy(word => word)));
-        Assert.True(places.Select(cycle => cycle.Last()).Distinct().Count() > 1);
+        Assert.Contains(false, endsOnLastEntry);
     }
 
     [Fact]
@@ -399,7 +406,7 @@ public class GameTests
             Assert.Contains("  teamText: " + Colours[(first + turn + 1) % 4] + " team's turn", screen);
             Assert.Contains("  roundText: Round " + ((turn + 1) / 4 + 1) + "/6\n", screen);
         }
-        Assert.Equal(new[] { 4, 4, 4, 4 }, TeamNumberController.teamScores);
+        Assert.Contains("  scoresText: blue team: 4\\nred team: 4\\ngreen team: 4\\nyellow team: 4\n", Player.Screen());
         PlayTurn();
         string winner = Play("AddScore", "Next", "PressEnd", "PressEnd");
         Assert.Contains("  teamscoreText: " + string.Join("\\n", Colours.Select((colour, team) => colour + " team: " + (team == first ? 5 : 4))) + "\n", winner);
