@@ -39,7 +39,7 @@ public static class Player
     const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
     public static int Current;
-    public static List<MonoBehaviour> Objects = new List<MonoBehaviour>();
+    static List<MonoBehaviour> objects = new List<MonoBehaviour>();
     static readonly List<(MonoBehaviour target, string method, double at)> invokes = new List<(MonoBehaviour, string, double)>();
     static double time;
     static int loads;
@@ -91,7 +91,7 @@ public static class Player
 
     static void Press(string name, string arg)
     {
-        foreach (MonoBehaviour component in Objects)
+        foreach (MonoBehaviour component in objects)
         {
             MethodInfo method = component.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
             if (method != null)
@@ -112,8 +112,8 @@ public static class Player
         Current = index;
         invokes.Clear();
         SceneLoader loader = new SceneLoader();
-        Objects = types.Select(type => (MonoBehaviour)Activator.CreateInstance(type)).Append(loader).ToList();
-        foreach (MonoBehaviour component in Objects)
+        objects = types.Select(type => (MonoBehaviour)Activator.CreateInstance(type)).Append(loader).ToList();
+        foreach (MonoBehaviour component in objects)
         {
             foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
             {
@@ -133,7 +133,7 @@ public static class Player
         }
         foreach (string step in new[] { "Awake", "Start" })
         {
-            foreach (MonoBehaviour component in Objects.ToList())
+            foreach (MonoBehaviour component in objects.ToList())
             {
                 Call(component, component.GetType().GetMethod(step, Members), null);
                 if (loads != load)
@@ -154,7 +154,7 @@ public static class Player
     {
         time += Time.deltaTime;
         int load = loads;
-        foreach (MonoBehaviour component in Objects.ToList())
+        foreach (MonoBehaviour component in objects.ToList())
         {
             Call(component, component.GetType().GetMethod("Update", Members), null);
             if (loads != load)
@@ -193,7 +193,7 @@ public static class Player
 
     static object Field(string name)
     {
-        return Objects.Select(component => component.GetType().GetField(name)?.GetValue(component)).FirstOrDefault(value => value != null);
+        return objects.Select(component => component.GetType().GetField(name)?.GetValue(component)).FirstOrDefault(value => value != null);
     }
 
     // The scene's name, then each Text and InputField's text, each GameObject's shown or hidden and
@@ -201,7 +201,7 @@ public static class Player
     public static string Screen()
     {
         StringBuilder screen = new StringBuilder("[" + Scenes[Current] + "]\n");
-        foreach (MonoBehaviour component in Objects)
+        foreach (MonoBehaviour component in objects)
         {
             foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
             {
