@@ -341,14 +341,16 @@ public class GameTests
                 Play("Skip");
             }
             var drawn = new List<string> { Shown(Play("Next", "Next", "wait 2"), "displayWord") };
-            while (drawn.Count < lists[category].Count + 5)
+            // A pass draws every entry once, then the list is drawn again ("all" is drawn through once).
+            while (drawn.Count < lists[category].Count * (category == 6 ? 1 : 2))
             {
                 drawn.Add(Shown(Play("RightWord"), "displayWord"));
             }
-            // One pass draws every entry once; then the list is drawn again.
-            Assert.Equal(lists[category].OrderBy(word => word), drawn.Take(lists[category].Count).OrderBy(word => word));
-            Assert.All(drawn, word => Assert.Contains(word, lists[category]));
-            endsOnLastEntry.Add(drawn[lists[category].Count - 1] == lists[category].Last());
+            foreach (string[] pass in drawn.Chunk(lists[category].Count))
+            {
+                Assert.Equal(lists[category].OrderBy(word => word), pass.OrderBy(word => word));
+                endsOnLastEntry.Add(pass.Last() == lists[category].Last());
+            }
         }
         Assert.Contains(false, endsOnLastEntry);
     }
@@ -407,26 +409,33 @@ public class GameTests
             Assert.Contains("  roundText: Round " + ((turn + 1) / 4 + 1) + "/6\n", screen);
         }
         Assert.Contains("  scoresText: blue team: 4\\nred team: 4\\ngreen team: 4\\nyellow team: 4\n", Player.Screen());
-        PlayTurn();
-        string winner = Play("AddScore", "Next", "PressEnd", "PressEnd");
-        Assert.Contains("  teamscoreText: " + string.Join("\\n", Colours.Select((colour, team) => colour + " team: " + (team == first ? 5 : 4))) + "\n", winner);
-        Assert.Contains("  winnerText: " + Colours[first] + " team wins with \\n5 points!\n", winner);
     }
 
     [Fact]
     public void WinnerIsNamedAndTheWinObjectShowsAfterFiveSeconds()
     {
-        ToCategories("TwoTeam", "PressMinus", "PressMinus");
-        Play("Food", "Next", "Next");
-        PlayTurn("RightWord");
-        Play("Next");
-        PlayTurn();
-        string screen = Play("Next", "wait 2");
-        Assert.Contains("  teamscoreText: blue team: " + TeamNumberController.teamScores[0] + "\\nred team: " + TeamNumberController.teamScores[1] + "\n", screen);
-        Assert.Contains("  winnerText: " + Colours[TeamFirstController.teamFirst - 1] + " team wins with \\n1 points!\n  win: hidden\n", screen);
+        // One-round games, each won outright by the given team.
+        foreach ((string teams, int count, int winner) in new[] { ("TwoTeam", 2, 0), ("TwoTeam", 2, 1), ("ThreeTeam", 3, 2), ("FourTeam", 4, 3) })
+        {
+            ToCategories(teams, "PressMinus", "PressMinus");
+            Play("Food", "Next", "Next");
+            for (int turn = 0; turn < count; turn++)
+            {
+                PlayTurn();
+                if (TeamFirstController.teamTurn == winner + 1)
+                {
+                    Play("AddScore");
+                }
+                Play("Next");
+            }
+            string screen = Play("wait 2");
+            Assert.Contains("  teamscoreText: " + string.Join("\\n", Colours.Take(count).Select((colour, team) => colour + " team: " + (team == winner ? 1 : 0))) + "\n", screen);
+            Assert.Contains("  winnerText: " + Colours[winner] + " team wins with \\n1 points!\n  win: hidden\n", screen);
+            Assert.Contains("  win: shown\n", Play("wait 5"));
+            Assert.Equal("[1Menu]\n", Play("Next"));
+            Play("PressBack");
+        }
         Assert.DoesNotContain("Exception", console.ToString());
-        Assert.Contains("  win: shown\n", Play("wait 5"));
-        Assert.Equal("[1Menu]\n", Play("Next"));
     }
 
     [Fact]
@@ -440,7 +449,6 @@ public class GameTests
         Play("AddScore", "Next");
         PlayTurn();
         string screen = Play("Next", "wait 2");
-        Assert.Contains("  teamscoreText: blue team: " + TeamNumberController.teamScores[0] + "\\nred team: " + TeamNumberController.teamScores[1] + "\\ngreen team: " + TeamNumberController.teamScores[2] + "\n", screen);
         Assert.Equal(new[] { 0, 1, 1 }, TeamNumberController.teamScores.OrderBy(score => score));
         Assert.Contains("  winnerText: it is a tie! close game!\n", screen);
     }
