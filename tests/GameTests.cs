@@ -124,12 +124,17 @@ public class GameTests
     [Fact]
     public void EmptyTeamIsRefusedWithItsMessage()
     {
-        string screen = Play("PressPlay", "PressStart", "ThreeTeam", "NextTeam");
-        Assert.Contains("  playerNames: Enter at least 2 players for this team!\n  team: blue team\n", screen);
-        screen = Play("type inputNames Ann", "AddName", "NextTeam", "NextTeam");
-        Assert.Contains("  playerNames: Enter at least 2 players for this team\n  team: red team\n", screen);
-        screen = Play("type inputNames Bo", "AddName", "NextTeam", "NextTeam");
-        Assert.Contains("  playerNames: Enter at least 2 players for this team\n  team: green team\n", screen);
+        Play("PressPlay", "PressStart", "FourTeam");
+        for (int team = 0; team < 3; team++)
+        {
+            string screen = Play("NextTeam");
+            Assert.Contains("  playerNames: Enter at least 2 players for this team" + (team == 0 ? "!" : "") + "\n  team: " + Colours[team] + " team\n", screen);
+            // Deleting on an empty team only clears the display.
+            Assert.Contains("  playerNames: \n", Play("DeleteName"));
+            Play("type inputNames Ann", "AddName", "NextTeam");
+        }
+        Assert.Contains("  playerNames: \n  team: yellow team\n", Play("DeleteName"));
+        Assert.DoesNotContain("Exception", console.ToString());
     }
 
     // A settings screen: its start value, the blue, red and yellow presets, minus and plus one step
