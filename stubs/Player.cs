@@ -133,7 +133,7 @@ public static class Player
         }
         foreach (string step in new[] { "Awake", "Start" })
         {
-            foreach (MonoBehaviour component in objects.ToList())
+            foreach (MonoBehaviour component in objects)
             {
                 Call(component, component.GetType().GetMethod(step, Members), null);
                 if (loads != load)
@@ -154,7 +154,7 @@ public static class Player
     {
         time += Time.deltaTime;
         int load = loads;
-        foreach (MonoBehaviour component in objects.ToList())
+        foreach (MonoBehaviour component in objects)
         {
             Call(component, component.GetType().GetMethod("Update", Members), null);
             if (loads != load)

@@ -51,15 +51,18 @@ public class GameTests
         Play("Next", "Next", "Next");
     }
 
+    // From the turn screen through the category (and the pick screen, if drawn) to the rules.
+    string ToRules()
+    {
+        string rules = Play("Next", "wait 2", "Next");
+        return rules.StartsWith("[3Pick]") ? Play("Next") : rules;
+    }
+
     // From the turn screen through the category, the rules and the words (pressing the given
     // buttons) to the review once time runs out. Returns the rules screen.
     string PlayTurn(params string[] buttons)
     {
-        string rules = Play("Next", "wait 2", "Next");
-        if (rules.StartsWith("[3Pick]"))
-        {
-            rules = Play("Next");
-        }
+        string rules = ToRules();
         Play("Next", "wait 2");
         Play(buttons);
         Assert.StartsWith("[3PostGame]", Play("wait 31"));
@@ -295,11 +298,8 @@ public class GameTests
     public void RulesNameTheDescriberAndNextOpensTheTurn()
     {
         ToCategories("TwoTeam");
-        string rules = Play("Food", "Next", "Next", "Next", "wait 2", "Next");
-        if (rules.StartsWith("[3Pick]"))
-        {
-            rules = Play("Next");
-        }
+        Play("Food", "Next", "Next");
+        string rules = ToRules();
         string team = Colours[TeamFirstController.teamFirst - 1];
         Assert.Contains("  describer: " + team + "1's is describing\n  button: start!\n", rules);
         Assert.StartsWith("[3Rules]", Play("Next"));
