@@ -193,6 +193,15 @@ public class TeamPlayersController : MonoBehaviour
             }     
         }
 
+        else if (teamCheck == 4)
+        {
+            if (yellowTeam.Count == 0)
+            {
+                teamCheck -= 1;
+                playerNames.text = "Enter at least 2 players for this team";
+            }
+        }
+
         inputNames.text = "";
 
         // When teamCheck reaches teamNum every team is done. With 2 teams, the second successful

@@ -128,7 +128,7 @@ public class GameTests
     public void EmptyTeamIsRefusedWithItsMessage()
     {
         Play("PressPlay", "PressStart", "FourTeam");
-        for (int team = 0; team < 3; team++)
+        for (int team = 0; team < 4; team++)
         {
             string screen = Play("NextTeam");
             Assert.Contains("  playerNames: Enter at least 2 players for this team" + (team == 0 ? "!" : "") + "\n  team: " + Colours[team] + " team\n", screen);
@@ -136,7 +136,7 @@ public class GameTests
             Assert.Contains("  playerNames: \n", Play("DeleteName"));
             Play("type inputNames Ann", "AddName", "NextTeam");
         }
-        Assert.Contains("  playerNames: \n  team: yellow team\n", Play("DeleteName"));
+        Assert.StartsWith("[2Rounds]", Player.Screen());
         Assert.DoesNotContain("Exception", console.ToString());
     }
 
