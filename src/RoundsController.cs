@@ -30,10 +30,12 @@ public class RoundsController : MonoBehaviour
     }
 
     /// <summary>
-    /// Minus and plus step from the current value, including a preset value.
+    /// Minus and plus step from the current value, including a preset value. Minus stops at 1.
     /// </summary>
     public void PressMinus() {
-        roundsNum -= 1;
+        if(roundsNum > 1) {
+            roundsNum -= 1;
+        }
         roundText.text = roundsNum.ToString()+" rounds";
     }
 

@@ -50,8 +50,12 @@ public class SkipController : MonoBehaviour
 
     public void PressMinus()
     {
-        // Steps of 5 from whatever value is current, e.g. preset 25 then minus gives 20.
-        skipNum -= 5;
+        // Steps of 5 from whatever value is current, e.g. preset 25 then minus gives 20; never down
+        // to 0.
+        if (skipNum > 5)
+        {
+            skipNum -= 5;
+        }
         timerText.text = skipNum.ToString() + " seconds";
     }
 

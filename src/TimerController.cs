@@ -49,8 +49,12 @@ public class TimerController : MonoBehaviour
 
     public void PressMinus()
     {
-        // Steps of 5 from whatever value is current, e.g. preset 60 then minus gives 55.
-        timerNum -= 5;
+        // Steps of 5 from whatever value is current, e.g. preset 60 then minus gives 55; never down
+        // to 0.
+        if (timerNum > 5)
+        {
+            timerNum -= 5;
+        }
         timerText.text = timerNum.ToString() + " seconds";
     }
 
